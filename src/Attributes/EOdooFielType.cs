@@ -1,0 +1,7 @@
+namespace com.evrivo.lib.OdooQuareVan
+{
+    internal enum EOdooFielType
+    {
+        VALUE
+    }
+}

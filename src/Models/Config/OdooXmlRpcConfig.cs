@@ -1,0 +1,6 @@
+namespace com.evrivo.lib.OdooQuareVan.Models.Config
+{
+    public class OdooXmlRpcConfig
+    {
+    }
+}
